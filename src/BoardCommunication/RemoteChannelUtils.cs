@@ -1,5 +1,4 @@
 using BoardBaseClasses;
-using BoardCommunication.SAML;
 using BoardServiceContract;
 using BoardSharedStructures;
 using BoardSharedStructures.Security;

@@ -11,7 +11,6 @@ using BoardServiceContract;
 using BoardSharedStructures;
 using BoardSharedStructures.BoardBaseClasses;
 using BoardUtilities;
-using ValetSharedStructures;
 
 namespace BoardCommunicationLayer
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using BoardSharedStructures;
-using ValetSharedStructures;
 
 namespace BoardCommunicationLayer
 {

@@ -1,12 +1,9 @@
 using BoardBaseClasses;
 using BoardCommunicationLayer.Security;
 using BoardServiceContract;
-using BoardServiceContract.Faults;
 using BoardSharedStructures;
 using BoardSharedStructures.Security;
 using BoardUtilities;
-using BoardUtilities.DescriptionAttributes;
-using BoardUtilities.GlobalWatchDog;
 using BoardUtilities.Globalization;
 using KeyFileController;
 using System;

@@ -1,11 +1,8 @@
 using BoardBaseClasses;
 using BoardServiceContract;
-using BoardServiceContract.Faults;
 using BoardSharedStructures;
 using BoardSharedStructures.Security;
 using BoardUtilities;
-using BoardUtilities.DescriptionAttributes;
-using BoardUtilities.GlobalWatchDog;
 using BoardUtilities.Globalization;
 using KeyFileController;
 using System.ComponentModel;

@@ -7,6 +7,7 @@ using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using BoardBaseClasses;
+using BoardCommunicationLayer.Security;
 
 namespace BoardCommunicationLayer
 {

@@ -8,8 +8,8 @@ using BoardSharedStructures;
 using BoardSharedStructures.DBManagement;
 using BoardSharedStructures.FastTrack;
 using BoardSharedStructures.Security;
+using BoardCommunicationLayer.Security;
 using BoardUtilities;
-using ValetSharedStructures;
 using ValetSharedStructures.TYPES_VLT;
 using KeyFileController;
 

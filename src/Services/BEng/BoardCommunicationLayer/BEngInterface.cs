@@ -458,15 +458,15 @@ namespace BoardCommunicationLayer
 
         public void FTK_FastTrackSave(
             ClientRequest Request,
-            FastTrack.FastTrackConfiguration FTKparams,
+            BoardSharedStructures.FastTrack.FastTrackConfiguration FTKparams,
             String ProtocolName)
         {
             this.invocator.Invoke("FTK_FastTrackSave", "BEng.Net_Database", Request, FTKparams, ProtocolName);
         }
 
-        public FastTrack.FastTrackConfiguration FTK_FastTrackLoad(ClientRequest Request, string ProtocolName)
+        public BoardSharedStructures.FastTrack.FastTrackConfiguration FTK_FastTrackLoad(ClientRequest Request, string ProtocolName)
         {
-            return (FastTrack.FastTrackConfiguration)this.invocator.Invoke("FTK_FastTrackLoad", "BEng.Net_Database", Request, ProtocolName);
+            return (BoardSharedStructures.FastTrack.FastTrackConfiguration)this.invocator.Invoke("FTK_FastTrackLoad", "BEng.Net_Database", Request, ProtocolName);
         }
 
 

@@ -1,0 +1,43 @@
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+
+namespace BoardUtilities.WcfExceptionManagement
+{
+    /// <summary>
+    /// On the client, a fault reply that carries a serialized exception is thrown as that exception.
+    /// </summary>
+    public class ExceptionMarshallingBehavior : IEndpointBehavior, IClientMessageInspector
+    {
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+            clientRuntime.MessageInspectors.Add(this);
+        }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+
+        public void Validate(ServiceEndpoint endpoint) { }
+
+        public object BeforeSendRequest(ref Message request, IClientChannel channel)
+        {
+            return null;
+        }
+
+        public void AfterReceiveReply(ref Message reply, object correlationState)
+        {
+            if (!reply.IsFault)
+                return;
+            var buffer = reply.CreateBufferedCopy(int.MaxValue);
+            reply = buffer.CreateMessage();
+            var fault = MessageFault.CreateFault(buffer.CreateMessage(), int.MaxValue);
+            if (!fault.HasDetail)
+                return;
+            var exception = SerializationHelper.DeserializeFromBytes(fault.GetDetail<byte[]>()) as System.Exception;
+            if (exception != null)
+                throw exception;
+        }
+    }
+}
