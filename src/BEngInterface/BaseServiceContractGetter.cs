@@ -47,7 +47,7 @@ namespace BoardCommunicationLayer
 
         private static ChannelFactory<ServiceType> CreateFactory<ServiceType>(System.ServiceModel.NetTcpBinding binding, EndpointAddress endpointAddress)
         {
-            var cf = new ChannelFactory<ServiceType>();
+            var cf = new ChannelFactory<ServiceType>(binding, endpointAddress);
             cf.Endpoint.Address = endpointAddress;
 
             // set client side timeouts

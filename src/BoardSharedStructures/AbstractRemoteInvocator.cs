@@ -427,10 +427,9 @@ namespace BoardCommunicationLayer
         protected object GetResponse(HostDescription selectedHost, MethodInfo proxyMethod, object[] parameters)
         {
             object ret = null;
-            ClientBase<IClientChannel>.CacheSetting = CacheSetting.AlwaysOn;
             int tryCount = 1;
 
-            int maxTries = string.IsNullOrEmpty(selectedHost.LastDnsName) && selectedHost.UseSSL ? DNSMAXTRIES : 1;
+            int maxTries = selectedHost != null && string.IsNullOrEmpty(selectedHost.LastDnsName) && selectedHost.UseSSL ? DNSMAXTRIES : 1;
             T proxy = default(T);
             try
             {

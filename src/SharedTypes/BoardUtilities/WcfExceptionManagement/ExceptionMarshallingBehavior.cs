@@ -12,8 +12,11 @@ namespace BoardUtilities.WcfExceptionManagement
     {
         public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
 
+        /// <summary>Declares the serialized exception as every operation's fault detail, and reads it from a fault reply.</summary>
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
+            foreach (var operation in clientRuntime.Operations)
+                operation.FaultContractInfos.Add(new FaultContractInfo(operation.Action + "Fault", typeof(byte[])));
             clientRuntime.MessageInspectors.Add(this);
         }
 
