@@ -28,8 +28,11 @@ namespace BoardCommunicationLayer.Tests
         public int BasePort { get; private set; }
         public System.ServiceModel.ServiceHost[] Hosts { get; private set; }
 
+        /// <summary>The administrator's password, once a test has created the first user.</summary>
+        public const string AdminPassword = "first-admin-pwd";
+
         /// <summary>A remote host on the stand-in, selected for BEngInterface.Current.</summary>
-        public HostDescription Select(string user = "analyst", string password = "secret")
+        public HostDescription Select(string user = "Administrator", string password = AdminPassword)
         {
             var host = new HostDescription(user, "localhost", BasePort, true, false, false, false);
             host.SetPassword(password);

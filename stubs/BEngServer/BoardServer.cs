@@ -61,9 +61,11 @@ namespace BEngServer
             catch (Exception e)
             {
                 var error = e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
+                // The fault code is a QName: Mono's client refuses a code name that is a number, so a
+                // Board error code travels by its name.
                 var board = error as BoardException;
-                var fault = MessageFault.CreateFault(new FaultCode(board != null ? board.ErrorCode.ToString() : error.GetType().Name),
-                    new FaultReason(error.Message), SerializationHelper.SerializeToBytes(error));
+                var code = board != null && board.ErrorCode != 0 ? ((BoardErrorCodes)board.ErrorCode).ToString() : error.GetType().Name;
+                var fault = MessageFault.CreateFault(new FaultCode(code), new FaultReason(error.Message), SerializationHelper.SerializeToBytes(error));
                 return Message.CreateMessage(request.Version, fault, action + "Fault");
             }
         }
