@@ -16,6 +16,7 @@ namespace BoardCommunicationLayer
 
         public void MethodInvoked(string ClassName, string MethodName, object Result, params object[] MethodArguments)
         {
+            if (DUMP_OBJECTS) Serialize(Result);
         }
 
         private void Serialize(object o)
@@ -26,12 +27,12 @@ namespace BoardCommunicationLayer
             try
             {
                 byte[] bytes = SerializationHelper.SerializeToBytes(o);
-                string dir = TestingUtils.SERIALIZED_OBJECTS + "\\" + TestingUtils.NormalizeName(o.GetType().FullName);
+                string dir = TestingUtils.SERIALIZED_OBJECTS + Path.DirectorySeparatorChar + TestingUtils.NormalizeName(o.GetType().FullName);
 
                 if (!Directory.Exists(dir))
                     Directory.CreateDirectory(dir);
 
-                FileStream fs = new FileStream(dir + "\\" + Path.GetRandomFileName(), FileMode.Create);
+                FileStream fs = new FileStream(dir + Path.DirectorySeparatorChar + Path.GetRandomFileName(), FileMode.Create);
                 fs.Write(bytes, 0, bytes.Length);
                 fs.Flush();
                 fs.Close();
@@ -45,7 +46,7 @@ namespace BoardCommunicationLayer
         {
             try
             {
-                TextWriter w = new StreamWriter(TestingUtils.SERIALIZED_OBJECTS + "\\_invokedMethods.txt", true);
+                TextWriter w = new StreamWriter(TestingUtils.SERIALIZED_OBJECTS + Path.DirectorySeparatorChar + "_invokedMethods.txt", true);
                 w.WriteLine("[" + DateTime.Now.Date + ", " + DateTime.Now.TimeOfDay + "/" + WindowsIdentity.GetCurrent().Name + "] " + className + "." + methodName);
                 w.Close();
             }
@@ -57,6 +58,8 @@ namespace BoardCommunicationLayer
         public void BeforeMethodInvocation(string ClassName, string MethodName,
         object[] Arguments)
         {
+            if (DUMP_CALLS) DumpMethodInvocation(ClassName, MethodName);
+            if (DUMP_OBJECTS) foreach (var a in Arguments) Serialize(a);
         }
         #endregion
     }

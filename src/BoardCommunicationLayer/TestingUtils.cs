@@ -39,7 +39,7 @@ namespace BoardCommunicationLayer
 
         private static object[] TryLoad<T>()
         {
-            var folder = SERIALIZED_OBJECTS + "\\" + NormalizeName(typeof(T).FullName);
+            var folder = SERIALIZED_OBJECTS + Path.DirectorySeparatorChar + NormalizeName(typeof(T).FullName);
             if (!Directory.Exists(folder))
                 return null;
             var files = Directory.GetFiles(folder);
@@ -121,7 +121,9 @@ namespace BoardCommunicationLayer
             }
             else
             {
-                var fields = a.GetType().GetFields(BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (a.GetType().IsPrimitive)
+                    return false;
+                var fields = a.GetType().GetFields(BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic);
                 foreach (var field in fields)
                 {
                     if (!AreObjectsEqual(field.GetValue(a), field.GetValue(b)))

@@ -56,6 +56,7 @@ namespace BoardCommunicationLayer
         private void InitializeBehaviors()
         {
             InvokeBehaviors.Clear();
+            if (BoardContext.Current.DumpObjects4Test) InvokeBehaviors.Add(new DumpMethodsBehavior());
         }
         #endregion behavior management
 

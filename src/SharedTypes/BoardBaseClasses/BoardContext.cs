@@ -22,6 +22,9 @@ namespace BoardBaseClasses
         public CrawlerStatusEnum CrawlerStatus { get; set; }
         public string MachineCookie { get; set; }
 
+        /// <summary>Calls dump their objects for tests (TestingUtils.GetDefaultValues loads them).</summary>
+        public bool DumpObjects4Test { get; set; }
+
         /// <summary>The client's licence; set to null, it is FREE again with no key error.</summary>
         public ClientLicense ClientLicense
         {
