@@ -83,6 +83,10 @@ namespace BoardCommunicationLayer.Tests
             Assert.False(TestingUtils.AreObjectsEqual(a, new Dictionary<string, List<int>> { { "b", new List<int> { 1, 2 } } }));
             Assert.False(TestingUtils.AreObjectsEqual(a, new Dictionary<string, List<int>> { { "a", new List<int> { 1, 3 } } }));
             Assert.False(TestingUtils.AreObjectsEqual(new List<string> { "x", "y" }, new List<string> { "x", "z" }));
+            Assert.False(TestingUtils.AreObjectsEqual(a, new Dictionary<string, List<int>> { { "a", new List<int> { 1, 2 } }, { "b", new List<int>() } }));
+            Assert.False(TestingUtils.AreObjectsEqual(new[] { "x" }, new[] { "x", "y" }));
+            Assert.False(TestingUtils.AreObjectsEqual(new[] { "x", "y" }, new[] { "x" }));
+            Assert.False(TestingUtils.AreObjectsEqual(new ClientRequestWithFilters { TaskID = Guid.Empty, DbName = "Sales" }, new ClientRequestWithFilters { TaskID = Guid.Empty, DbName = "Budget" }));
         }
     }
 }

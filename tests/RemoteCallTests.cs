@@ -1,6 +1,7 @@
 using System.IO;
 using System.Text;
 using BoardBaseClasses;
+using BoardServiceContract;
 using BoardSharedStructures;
 using KeyFileController;
 using Xunit;
@@ -25,6 +26,9 @@ namespace BoardCommunicationLayer.Tests
 
             Assert.Equal("Extract; Publish", BEngInterface.Current.PRO_LoadDatabaseProcedure(ClientRequest.EmptyRequest, "Close", "Sales"));
             Assert.Contains("Sales", BEngInterface.Current.CRW_GetDbList(ClientRequest.EmptyRequest));
+
+            RemoteChannelUtils<IBoardService>.GetWcfChannelFactory(BoardContext.Current.SelectedHost, 10).Close();
+            Assert.Equal("Extract; Publish", BEngInterface.Current.PRO_LoadDatabaseProcedure(ClientRequest.EmptyRequest, "Close", "Sales"));
         }
 
         [Fact]

@@ -102,6 +102,10 @@ namespace BoardCommunicationLayer.Tests
             Assert.StartsWith("[it] ", e.Message);
             Assert.Contains("NET_SpeedTest", e.Message);
             Assert.EndsWith("(server localhost)", e.Message);
+
+            var streamed = new WebStreamedRemoteInvocator(m_server.Select(), this, this, 4);
+            var missing = Assert.Throws<BoardServerException>(() => streamed.InvokeStreamed("CPS_GetCapsule", "BEng.Net_Capsules", new CapsuleFileRequest { Name = "Missing.cps" }));
+            Assert.StartsWith("[it] ", missing.Message);
         }
     }
 }

@@ -6,6 +6,7 @@ using BoardUtilities;
 using BoardUtilities.Globalization;
 using System;
 using System.Collections.Concurrent;
+using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Security;
@@ -124,10 +125,10 @@ namespace BoardCommunicationLayer
 
         static void newfactory_Closing(object sender, EventArgs e)
         {
-            var factoryGetter = sender as BaseServiceContractGetter<ServiceContract>;
-            if (factoryGetter == null) return;
+            var uniqueKey = FactoriesDictionary.FirstOrDefault(pair => pair.Value == sender).Key;
+            if (uniqueKey == null) return;
             ChannelFactory<ServiceContract> factory;
-            FactoriesDictionary.TryRemove(factoryGetter.UniqueKey, out factory);
+            FactoriesDictionary.TryRemove(uniqueKey, out factory);
             if (factory != null)
             {
                 factory.Closing -= new EventHandler(newfactory_Closing);

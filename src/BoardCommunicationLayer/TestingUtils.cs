@@ -98,6 +98,8 @@ namespace BoardCommunicationLayer
             var equals = true;
             if (a is IDictionary)
             {
+                if ((a as IDictionary).Count != (b as IDictionary).Count)
+                    return false;
                 foreach (var key in (a as IDictionary).Keys)
                     if (!(b as IDictionary).Contains(key) || !AreObjectsEqual((b as IDictionary)[key], (a as IDictionary)[key]))
                     {
@@ -111,25 +113,29 @@ namespace BoardCommunicationLayer
                 var enumerator1 = (b as IEnumerable).GetEnumerator();
                 while (enumerator0.MoveNext())
                 {
-                    enumerator1.MoveNext();
-                    if (!AreObjectsEqual(enumerator0.Current, enumerator1.Current))
+                    if (!enumerator1.MoveNext() || !AreObjectsEqual(enumerator0.Current, enumerator1.Current))
                     {
                         equals = false;
                         break;
                     }
                 }
+                if (equals && enumerator1.MoveNext())
+                    equals = false;
             }
             else
             {
                 if (a.GetType().IsPrimitive)
                     return false;
-                var fields = a.GetType().GetFields(BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic);
-                foreach (var field in fields)
+                for (var type = a.GetType(); equals && type != null; type = type.BaseType)
                 {
-                    if (!AreObjectsEqual(field.GetValue(a), field.GetValue(b)))
+                    var fields = type.GetFields(BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic);
+                    foreach (var field in fields)
                     {
-                        equals = false;
-                        break;
+                        if (!AreObjectsEqual(field.GetValue(a), field.GetValue(b)))
+                        {
+                            equals = false;
+                            break;
+                        }
                     }
                 }
             }

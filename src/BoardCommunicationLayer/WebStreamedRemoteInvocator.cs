@@ -18,6 +18,7 @@ namespace BoardCommunicationLayer
         {
             _hostDescription = hostDescription;
             _invocatorArgs = invocatorArgs;
+            _localizer = localizer;
             MaxConnections = maxConnections;
         }
         public void SetLocalizer(IBoardLocalizer localizer)

@@ -454,6 +454,8 @@ namespace BoardCommunicationLayer
                             || (e.InnerException != null && e.InnerException is System.ServiceModel.Security.MessageSecurityException))
                         {
                             //SSL try!!!!
+                            if (tryCount == maxTries)
+                                throw e;
                             if (maxTries == DNSMAXTRIES)
                             {
                                 TryToExtractLastDnsName(selectedHost, proxyMethod, parameters);
