@@ -1,8 +1,14 @@
+using System;
 using System.IO;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Text;
 using BoardBaseClasses;
 using BoardServiceContract;
 using BoardSharedStructures;
+using BoardUtilities;
+using BoardUtilities.WcfExceptionManagement;
 using KeyFileController;
 using Xunit;
 
@@ -46,6 +52,22 @@ namespace BoardCommunicationLayer.Tests
         {
             var e = Assert.Throws<BoardServerException>(() => BEngInterface.Current.NET_SpeedTest(ClientRequest.EmptyRequest));
             Assert.Contains("NET_SpeedTest", e.Message);
+        }
+
+        [Fact]
+        public void FaultDetail_IsThrownOnlyWhenItIsAnException()
+        {
+            Func<object, Message> reply = detail => Message.CreateMessage(MessageVersion.Soap12WSAddressing10,
+                MessageFault.CreateFault(new FaultCode("CREDENTIALS_DONT_MATCH"), new FaultReason("refused"), SerializationHelper.SerializeToBytes(detail)), "urn:fault");
+            var security = new BoardSecurityException("refused", BoardErrorCodes.CREDENTIALS_DONT_MATCH);
+            security.Data["user"] = "analyst";
+            var refused = reply(security);
+            var other = reply(ClientRequest.CreateRequest("Sales"));
+
+            var thrown = Assert.Throws<BoardSecurityException>(() => new ExceptionMarshallingBehavior().AfterReceiveReply(ref refused, null));
+            Assert.Equal((int)BoardErrorCodes.CREDENTIALS_DONT_MATCH, thrown.ErrorCode);
+            Assert.Equal("analyst", thrown.Data["user"]);
+            Assert.Throws<SerializationException>(() => new ExceptionMarshallingBehavior().AfterReceiveReply(ref other, null));
         }
 
         [Fact]

@@ -118,6 +118,8 @@ namespace BoardCommunicationLayer.Tests
             FirstUserHelper.CreateFirstUserLocal(ServerFixture.AdminPassword, LicenseMode.Named, false);
 
             Assert.Contains("Administrator", BEngInterface.Current.SEC_GetUsersList(ClientRequest.EmptyRequest));
+            var stored = Assert.IsType<BoardUser>(BEngInterface.Current.SEC_GetUser(ClientRequest.EmptyRequest, "Administrator"));
+            Assert.NotEqual(BoardAuthenticationObject.ComputePasswordHash(ServerFixture.AdminPassword), stored.PasswordHash);
             m_server.Select("Administrator", "wrong-password");
             var refused = Assert.Throws<BoardServerException>(() => BEngInterface.Current.SEC_GetUsersList(ClientRequest.EmptyRequest));
             Assert.Equal(BoardErrorCodes.CREDENTIALS_DONT_MATCH.ToString(), ((System.ServiceModel.FaultException)refused.InnerException).Code.Name);

@@ -132,7 +132,7 @@ namespace BEngServer
             if (Net_Security.SEC_GetUsersList(null).Count == 0)
                 return;
             var user = Net_Security.SEC_GetUser(null, username) as BoardUser;
-            if (user == null || !user.PasswordEnabled || user.PasswordHash != BoardAuthenticationObject.ComputePasswordHash(password))
+            if (user == null || !user.PasswordEnabled || !BoardAuthenticationObject.VerifyPasswordHash(password, user.PasswordHash))
                 throw new BoardSecurityException("Credentials don't match.", BoardErrorCodes.CREDENTIALS_DONT_MATCH);
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography;
-using System.Text;
 using BoardSharedStructures.Security;
 
 namespace BoardCommunicationLayer.Security
@@ -23,13 +22,29 @@ namespace BoardCommunicationLayer.Security
     [Serializable]
     public class BoardAuthenticationObject
     {
+        private const int SaltSize = 16, HashSize = 32, Iterations = 10000;
+
         public string Name { get; set; }
 
-        /// <summary>A one-way hash of a password, the form in which passwords are kept.</summary>
+        /// <summary>A salted, iterated one-way hash of a password (PBKDF2 with SHA-256), the form in which passwords are kept: "salt:hash", both base64.</summary>
         public static string ComputePasswordHash(string password)
         {
-            using (var sha = SHA256.Create())
-                return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(password)));
+            var salt = new byte[SaltSize];
+            using (var random = RandomNumberGenerator.Create())
+                random.GetBytes(salt);
+            return ComputePasswordHash(password, salt);
+        }
+
+        /// <summary>Whether a password is the one that ComputePasswordHash made this hash of.</summary>
+        public static bool VerifyPasswordHash(string password, string passwordHash)
+        {
+            return passwordHash == ComputePasswordHash(password, Convert.FromBase64String(passwordHash.Split(':')[0]));
+        }
+
+        private static string ComputePasswordHash(string password, byte[] salt)
+        {
+            using (var pbkdf2 = new Rfc2898DeriveBytes(password, salt, Iterations, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(HashSize));
         }
     }
 

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace BoardUtilities
@@ -17,13 +18,14 @@ namespace BoardUtilities
             }
         }
 
-        public static object DeserializeFromBytes(byte[] bytes)
+        /// <summary>The object in the bytes; a binder, where given, decides which types may be read.</summary>
+        public static object DeserializeFromBytes(byte[] bytes, SerializationBinder binder = null)
         {
             if (bytes == null)
                 return null;
             using (var ms = new MemoryStream(bytes))
             {
-                var o = new BinaryFormatter().Deserialize(ms);
+                var o = new BinaryFormatter { Binder = binder }.Deserialize(ms);
                 return o is NullValue ? null : o;
             }
         }

@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -38,9 +40,23 @@ namespace BoardUtilities.WcfExceptionManagement
             var fault = MessageFault.CreateFault(buffer.CreateMessage(), int.MaxValue);
             if (!fault.HasDetail)
                 return;
-            var exception = SerializationHelper.DeserializeFromBytes(fault.GetDetail<byte[]>()) as System.Exception;
+            var exception = SerializationHelper.DeserializeFromBytes(fault.GetDetail<byte[]>(), new ExceptionBinder()) as System.Exception;
             if (exception != null)
                 throw exception;
+        }
+
+        /// <summary>Admits only what a serialized exception is made of: exceptions, enums and the exception's Data dictionary.</summary>
+        private class ExceptionBinder : SerializationBinder
+        {
+            private static readonly Type DataType = new Exception().Data.GetType();
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                var type = Type.GetType(typeName + ", " + assemblyName);
+                if (type != null && (typeof(Exception).IsAssignableFrom(type) || type.IsEnum || (type.DeclaringType ?? type) == DataType))
+                    return type;
+                throw new SerializationException("A fault detail holds no exception but " + typeName + ".");
+            }
         }
     }
 }
