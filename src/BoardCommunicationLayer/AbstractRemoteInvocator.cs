@@ -19,7 +19,7 @@ namespace BoardCommunicationLayer
     /// <summary>
     /// Remote Invocator that can invoke local and remote methods on BEng classes
     /// </summary>
-    /// <typeparam name="T">return type</typeparam>
+    /// <typeparam name="T">the service contract the calls go through</typeparam>
     public abstract class AbstractRemoteInvocator<T>
     {
         private const int DNSMAXTRIES = 2;
@@ -291,17 +291,16 @@ namespace BoardCommunicationLayer
                 ClientRequest clientRequest = arg as ClientRequest;
                 if (clientRequest != null)
                 {
-                    ClientRequest cr = clientRequest;
                     if (!clientRequestFound)
                     {
                         #region Configure the first ClientRequest found
-                        if (string.IsNullOrEmpty(cr.TaskDescription))
-                            cr.TaskDescription = methodName;
-                        cr.FullMethodName = className + "." + methodName;
-                        if (!isServer && !isProxyService && cr.WatchProgress)
+                        if (string.IsNullOrEmpty(clientRequest.TaskDescription))
+                            clientRequest.TaskDescription = methodName;
+                        clientRequest.FullMethodName = className + "." + methodName;
+                        if (!isServer && !isProxyService && clientRequest.WatchProgress)
                         {
                             watchingTask = true;
-                            taskGuid = cr.TaskID;
+                            taskGuid = clientRequest.TaskID;
                             if (BoardExecutionContext.CurrentWatchedTask == null)
                             {
                                 BoardExecutionContext.CurrentWatchedTask = new BoardTaskInfo(taskGuid);
@@ -316,12 +315,12 @@ namespace BoardCommunicationLayer
                         #region credentials check
                         if (selectedHost.ProvidesPassword)
                         {
-                            cr.Username = selectedHost.Username;
-                            cr.Password = selectedHost.GetPassword();
+                            clientRequest.Username = selectedHost.Username;
+                            clientRequest.Password = selectedHost.GetPassword();
                         }
                         else if (BoardContext.Current.Claim != null)
                         {
-                            cr.Claim = BoardContext.Current.Claim;
+                            clientRequest.Claim = BoardContext.Current.Claim;
                         }
                         #endregion
                         if (clientLicenseKeyMessageErr != 0 && clientLicense != LicenseEnum.FREE)
@@ -332,7 +331,7 @@ namespace BoardCommunicationLayer
                             boardClientException.ExceptionType = ExceptionTypeEnum.FormatError;
                             throw (boardClientException);
                         }
-                        cr.ClientLicense = clientLicense;
+                        clientRequest.ClientLicense = clientLicense;
                     }
                 }
                 else if (!isServer && (arg is IAuthenticable))

@@ -890,15 +890,13 @@ namespace BoardCommunicationLayer
 
         public ParseFileResponse RED_GetAsciiParseFile(HostDescription SelectedHost, ClientRequest Request, string wPath, string wFile, int Row)
         {
-            var result = (ParseFileResponse)
+            return (ParseFileResponse)
                 this.invocator.InvokeForSilverlight("RED_GetAsciiParseFile", "BEng.Net_DataRead", SelectedHost, new object[] { Request, wPath, wFile, Row, });
-            return result;
         }
 
         public CSVParseFileResponse RED_GetCSVparseFile(HostDescription SelectedHost, ClientRequest Request, string wPath, string wFile, int Row, int RowsNeeded, char CSVdelimiter, bool HasHeaders)
         {
-            var result = (CSVParseFileResponse)this.invocator.InvokeForSilverlight(@"RED_GetCSVparseFile", @"BEng.Net_DataRead", SelectedHost, new object[] { Request, wPath, wFile, Row, RowsNeeded, CSVdelimiter, HasHeaders,});
-            return result;
+            return (CSVParseFileResponse)this.invocator.InvokeForSilverlight("RED_GetCSVparseFile", "BEng.Net_DataRead", SelectedHost, new object[] { Request, wPath, wFile, Row, RowsNeeded, CSVdelimiter, HasHeaders,});
 
         }
 

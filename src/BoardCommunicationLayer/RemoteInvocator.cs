@@ -37,8 +37,7 @@ namespace BoardCommunicationLayer
             LicenseEnum clientLicense = BoardContext.Current.ClientLicense.License;
             int clientLicenseKeyMessageErr = BoardContext.Current.ClientLicense.KeyMessageErr;
             #endregion
-            object ret = InvokeInternal(methodName, className, isLocalDll, isServer, isProxyService, selectedHost, clientLicense, clientLicenseKeyMessageErr, arguments);
-            return ret;
+            return InvokeInternal(methodName, className, isLocalDll, isServer, isProxyService, selectedHost, clientLicense, clientLicenseKeyMessageErr, arguments);
         }
 
         /// <summary>
@@ -53,8 +52,7 @@ namespace BoardCommunicationLayer
         /// <returns></returns>
         public object InvokeForSilverlight(string methodName, string className, HostDescription selectedHost, params object[] arguments)
         {
-            object ret = InvokeInternal(methodName, className, !selectedHost.IsRemoteHost, false, true, selectedHost, LicenseEnum.FREE, 0, arguments);
-            return ret;
+            return InvokeInternal(methodName, className, !selectedHost.IsRemoteHost, false, true, selectedHost, LicenseEnum.FREE, 0, arguments);
         }
 
         #region Wcf Section
