@@ -91,8 +91,6 @@ namespace BoardCommunicationLayer
             catch (Exception ex)
             {
                 Exception exceptionToPack;
-                if (ex is BoardServerException || ex is BoardClientException)
-                    exceptionToPack = ex;
                 var checkException = ExceptionManagement.GetServerException(ex, _localizer);
                 if (checkException is BoardServerException || checkException is BoardClientException)
                     exceptionToPack = checkException;
