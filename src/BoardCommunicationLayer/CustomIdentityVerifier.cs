@@ -15,18 +15,17 @@ namespace BoardCommunicationLayer
 
     public override bool CheckAccess(EndpointIdentity identity, AuthorizationContext authContext)
     {
-      bool result = false;
-      Claim Dns;
+      Claim dnsClaim;
       foreach (ClaimSet cs in authContext.ClaimSets)
       {
-        Dns = cs.FirstOrDefault(claim => ClaimTypes.Dns.Equals(claim.ClaimType));
-        if (Dns != null && Dns.Resource != null)
+        dnsClaim = cs.FirstOrDefault(claim => ClaimTypes.Dns.Equals(claim.ClaimType));
+        if (dnsClaim != null && dnsClaim.Resource != null)
         {
-          DnsName = Dns.Resource.ToString();
+          DnsName = dnsClaim.Resource.ToString();
         }
       }
 
-      return result;
+      return false;
     }
 
     public override bool TryGetIdentity(EndpointAddress reference, out EndpointIdentity identity)
