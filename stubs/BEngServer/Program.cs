@@ -16,8 +16,9 @@ namespace BEngServer
             }
             if (args.Length > 1)
                 BEng.EngineData.Folder = args[1];
-            BoardServer.Start(int.Parse(args[0]));
-            Console.WriteLine("BEng server stand-in listening on localhost:{0} (data in {1})", int.Parse(args[0]) + 2, BEng.EngineData.Folder);
+            var basePort = int.Parse(args[0]);
+            BoardServer.Start(basePort);
+            Console.WriteLine("BEng server stand-in listening on localhost:{0} (data in {1})", basePort + 2, BEng.EngineData.Folder);
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }
