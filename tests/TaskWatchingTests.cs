@@ -3,8 +3,10 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using BoardBaseClasses;
 using BoardSharedStructures;
 using GalaSoft.MvvmLight.Messaging;
+using KeyFileController;
 using ViewModelUtils;
 using Xunit;
 
@@ -46,6 +48,16 @@ namespace BoardCommunicationLayer.Tests
                 Assert.Equal("Normalizing path " + step + " of 3", m_messages[0].Description);
                 Assert.Equal((step - 1) * 100 / 3, m_messages[0].PercentCompleted);
             }
+        }
+
+        [Fact]
+        public void KeyError_EndsTheWatch()
+        {
+            BoardContext.Current.ClientLicense = new ClientLicense { License = LicenseEnum.DevTrial, KeyMessageErr = 17 };
+
+            Assert.Throws<BoardClientException>(() => BEngInterface.Current.DTB_NormalizeExec(Watched(), Paths(1)));
+
+            Assert.Null(BoardExecutionContext.CurrentWatchedTask);
         }
 
         [Fact]

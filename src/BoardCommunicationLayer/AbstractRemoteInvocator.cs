@@ -68,13 +68,13 @@ namespace BoardCommunicationLayer
             object ret;
             bool watchingTask = false;
             Guid taskGuid = Guid.Empty;
-            PrepareClientRequest(className, methodName, arguments, ref watchingTask, ref taskGuid, isServer, isProxyService, selectedHost, clientLicense, clientLicenseKeyMessageErr);
-            if (isProxyService)
-            {
-               CheckCleanMachineCookie(arguments, selectedHost);
-            }
             try
             {
+                PrepareClientRequest(className, methodName, arguments, ref watchingTask, ref taskGuid, isServer, isProxyService, selectedHost, clientLicense, clientLicenseKeyMessageErr);
+                if (isProxyService)
+                {
+                   CheckCleanMachineCookie(arguments, selectedHost);
+                }
                 ret = isLocalDll ? InvokeLocalDll(className, methodName, isServer, selectedHost, arguments) : InvokeRemoteWcf(methodName, isServer, isProxyService, selectedHost, clientLicense, clientLicenseKeyMessageErr, arguments);
             }
             finally
@@ -455,6 +455,7 @@ namespace BoardCommunicationLayer
                             //SSL try!!!!
                             if (tryCount == maxTries)
                                 throw e;
+                            ((IClientChannel)proxy).Abort();
                             if (maxTries == DNSMAXTRIES)
                             {
                                 TryToExtractLastDnsName(selectedHost, proxyMethod, parameters);
@@ -530,6 +531,10 @@ namespace BoardCommunicationLayer
                 catch
                 {
                     selectedHost.LastDnsName = verifier.DnsName;
+                }
+                finally
+                {
+                    wcfNewFactoryChannel.Abort();
                 }
             }
         }

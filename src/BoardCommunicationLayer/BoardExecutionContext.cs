@@ -52,10 +52,11 @@ namespace BoardCommunicationLayer
                 try
                 {
                     var taskDetails = BEngInterface.Current.TSK_GetTask(ClientRequest.EmptyRequest, (Guid)e.Argument);
-                    if (taskDetails != null && CurrentWatchedTask != null)
+                    var watchedTask = CurrentWatchedTask;
+                    if (taskDetails != null && watchedTask != null && watchedTask.TaskGuid == (Guid)e.Argument)
                     {
-                        CurrentWatchedTask.TaskDescription = taskDetails.CurrentOperationDescription;
-                        CurrentWatchedTask.PercentCompleted = taskDetails.PercentCompleted;
+                        watchedTask.TaskDescription = taskDetails.CurrentOperationDescription;
+                        watchedTask.PercentCompleted = taskDetails.PercentCompleted;
                         GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new ViewModelUtils.CurrentWatchedTaskMessage(taskDetails.CurrentOperationDescription, taskDetails.PercentCompleted));
                     }
                     else
