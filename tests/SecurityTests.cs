@@ -74,6 +74,9 @@ namespace BoardCommunicationLayer.Tests
             request.ClientVersion = "9.1.0";
             var other = Assert.Throws<ClientNotCompatibleException>(() => PreAuthenticator.PrepareAuthentication(request));
             Assert.Equal((int)BoardErrorCodes.IncompatibleClientVersion, other.ErrorCode);
+            var received = (ClientNotCompatibleException)SerializationHelper.DeserializeFromBytes(SerializationHelper.SerializeToBytes(other));
+            Assert.Equal("9.1.0", received.ClientVersion);
+            Assert.Equal(Utils.GetSystemVersionString(), received.ServerVersion);
 
             var server = Utils.GetSystemVersion();
             request.ClientVersion = new System.Version(server.Major, server.Minor, server.Build, server.Revision + 1).ToString();

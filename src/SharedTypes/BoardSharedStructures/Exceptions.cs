@@ -87,6 +87,17 @@ namespace BoardSharedStructures
             ServerVersion = serverVersion;
         }
 
-        protected ClientNotCompatibleException(SerializationInfo info, StreamingContext context) : base(info, context) { }
+        protected ClientNotCompatibleException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            ClientVersion = info.GetString("ClientVersion");
+            ServerVersion = info.GetString("ServerVersion");
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("ClientVersion", ClientVersion);
+            info.AddValue("ServerVersion", ServerVersion);
+        }
     }
 }
